@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Activities;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using UiPath.ActivityCompiler;
+
+namespace AlpacaUiPathFormBuilderLib.Test {
+    /// <summary>
+    /// Sample workflow that exercises the colour pickers. The body is in the XAML named below.
+    /// </summary>
+    [DisplayName("TestColorPickers")]
+    [Category("Alpaca UiPath Form Builder Library.Test")]
+    public class TestColorPickers : Activity {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.Test.TestColorPickers_original.xaml";
+
+        /// <summary>
+        /// Loads the XAML body. This must stay in the constructor.
+        /// </summary>
+        public TestColorPickers() {
+            XamlActivityInitializer.Initialize(this);
+        }
+    }
+}

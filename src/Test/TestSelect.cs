@@ -1,0 +1,24 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Activities;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using UiPath.ActivityCompiler;
+
+namespace AlpacaUiPathFormBuilderLib.Test {
+    /// <summary>
+    /// Sample workflow that exercises the selectors. The body is in the XAML named below.
+    /// </summary>
+    [DisplayName("TestSelect")]
+    [Category("Alpaca UiPath Form Builder Library.Test")]
+    public class TestSelect : Activity {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.Test.TestSelect_original.xaml";
+
+        /// <summary>
+        /// Loads the XAML body. This must stay in the constructor.
+        /// </summary>
+        public TestSelect() {
+            XamlActivityInitializer.Initialize(this);
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Activities;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Activities.Statements;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace AlpacaUiPathFormBuilderLib
+{
+    /// <summary>
+    /// Adds a colour-picker field to the form dictionary passed through FormPayload.
+    /// </summary>
+    [DisplayName("ctrlColorPicker")]
+    [Category("Alpaca UiPath Form Builder Library")]
+    public class ctrlColorPicker : System.Activities.Activity
+    {
+        /// <summary>
+        /// Typed object, so the bound value's type is not checked here.
+        /// </summary>
+        private InArgument<object> ____DefaultValue;
+        private InArgument<string> ____Caption;
+        private InArgument<string> ____Name;
+        /// <summary>
+        /// InOut: pass the variable filled by StartForm so this field is added to the same form as
+        /// the other controls.
+        /// </summary>
+        private InOutArgument<Dictionary<string, object>> ____FormPayload;
+        private InArgument<string> ____LayoutBinding;
+        /// <summary>
+        /// Unbound int arguments read as 0, so a form with no explicit limits gets 0 for both
+        /// MinLength and MaxLength.
+        /// </summary>
+        private InArgument<int> ____MinLength;
+        private InArgument<int> ____MaxLength;
+        private InArgument<bool> ____IsReadOnly;
+        private InArgument<bool> ____IsRequired;
+        private InArgument<bool> ____IsHidden;
+        private InArgument<string> ____Description;
+        private InArgument<string> ____Pattern;
+        private InArgument<string> ____Helper;
+        private InArgument<string> ____fieldClass;
+        private InArgument<string[]> ____helpers;
+        private InArgument<string> ____helpersPosition;
+        private InArgument<string> ____id;
+        private InArgument<string> ____Format;
+
+        /// <summary>
+        /// Workflows bind arguments by property name, so renaming a public property breaks saved
+        /// workflows that set it.
+        /// </summary>
+        [Category("Input")]
+        public InArgument<object> DefaultValue { get { return ____DefaultValue; } set { ____DefaultValue = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Caption { get { return ____Caption; } set { ____Caption = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Name { get { return ____Name; } set { ____Name = value; } }
+
+        [Category("Input/Output")]
+        public InOutArgument<Dictionary<string, object>> FormPayload { get { return ____FormPayload; } set { ____FormPayload = value; } }
+
+        [Category("Input")]
+        public InArgument<string> LayoutBinding { get { return ____LayoutBinding; } set { ____LayoutBinding = value; } }
+
+        [Category("Input")]
+        public InArgument<int> MinLength { get { return ____MinLength; } set { ____MinLength = value; } }
+
+        [Category("Input")]
+        public InArgument<int> MaxLength { get { return ____MaxLength; } set { ____MaxLength = value; } }
+
+        [Category("Input")]
+        public InArgument<bool> IsReadOnly { get { return ____IsReadOnly; } set { ____IsReadOnly = value; } }
+
+        [Category("Input")]
+        public InArgument<bool> IsRequired { get { return ____IsRequired; } set { ____IsRequired = value; } }
+
+        [Category("Input")]
+        public InArgument<bool> IsHidden { get { return ____IsHidden; } set { ____IsHidden = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Description { get { return ____Description; } set { ____Description = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Pattern { get { return ____Pattern; } set { ____Pattern = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Helper { get { return ____Helper; } set { ____Helper = value; } }
+
+        [Category("Input")]
+        public InArgument<string> fieldClass { get { return ____fieldClass; } set { ____fieldClass = value; } }
+
+        [Category("Input")]
+        public InArgument<string[]> helpers { get { return ____helpers; } set { ____helpers = value; } }
+
+        [Category("Input")]
+        public InArgument<string> helpersPosition { get { return ____helpersPosition; } set { ____helpersPosition = value; } }
+
+        [Category("Input")]
+        public InArgument<string> id { get { return ____id; } set { ____id = value; } }
+
+        [Category("Input")]
+        public InArgument<string> Format { get { return ____Format; } set { ____Format = value; } }
+    }
+}

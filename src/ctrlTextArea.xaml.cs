@@ -1,0 +1,322 @@
+using System;
+using System.Activities;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Dynamic;
+using UiPath.Core;
+using UiPath.Core.Activities.Storage;
+using UiPath.Orchestrator.Client.Models;
+using UiPath.Orchestrator.Client.Models.Internal;
+using UiPath.Robot.Activities.Api;
+using UiPath.Robot.Services;
+using UiPath.Testing;
+using UiPath.Testing.Activities.Storage;
+using UiPath.Testing.Activities.Storage.Enums;
+using UiPath.Testing.Activities.Storage.Search;
+using UiPath.Testing.Activities.TestData;
+using UiPath.Testing.Activities.TestDataQueues.Models;
+using UiPath.Testing.Activities.TestMetadata;
+using UiPath.Testing.Enums;
+using UiPath.UIAutomationNext;
+using UiPath.UIAutomationNext.Activities;
+using UiPath.UIAutomationNext.API.Contracts;
+using UiPath.UIAutomationNext.API.Models;
+using UiPath.UIAutomationNext.Enums;
+using System.Windows.Markup;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+
+namespace AlpacaUiPathFormBuilderLib
+{
+	/// <summary>
+	/// Designer-facing activity for a multi-line text field. The body comes from the XAML named
+	/// below, and this class only exposes its arguments.
+	/// </summary>
+	[DisplayName("ctrlTextArea")]
+	[Category("Alpaca UiPath Form Builder Library")]
+	public class ctrlTextArea : System.Activities.Activity
+	{
+		// Fields
+		private InArgument<Object> ____DefaultValue;
+		private InArgument<System.String> ____Caption;
+		private InArgument<System.String> ____Name;
+		/// <summary>
+		/// Shared payload threaded between field activities. It is read on entry and written back
+		/// on completion.
+		/// </summary>
+		private InOutArgument<Dictionary<System.String, Object>> ____FormPayload;
+		private InArgument<String> ____LayoutBinding;
+		/// <summary>
+		/// Defaults to 0 when unbound. Along with MaxLength, no ordering or range is enforced here.
+		/// </summary>
+		private InArgument<Int32> ____MinLength;
+		private InArgument<Int32> ____MaxLength;
+		private InArgument<Boolean> ____IsReadOnly;
+		private InArgument<Boolean> ____IsRequired;
+		private InArgument<Boolean> ____IsHidden;
+		private InArgument<String> ____Description;
+		/// <summary>
+		/// Forwarded as a raw string. No regex compilation or syntax check happens in this class.
+		/// </summary>
+		private InArgument<String> ____Pattern;
+		/// <summary>
+		/// Int32 with no lower bound. An unbound argument evaluates to 0 and is passed on as such.
+		/// </summary>
+		private InArgument<Int32> ____Rows;
+		private InArgument<String> ____Helper;
+		private InArgument<String> ____fieldClass;
+		private InArgument<String[]> ____helpers;
+		private InArgument<String> ____helpersPosition;
+		private InArgument<String> ____id;
+		private InArgument<String> ____Format;
+		/// <summary>
+		/// Must equal the embedded XAML resource name. A mismatch makes the constructor's
+		/// initialisation fail to find the body.
+		/// </summary>
+		private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlTextArea_original.xaml";
+
+		// Constructors
+		public ctrlTextArea()
+		{
+			// Constructor
+			UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+		}
+
+		// Properties
+		[Category("Input")]
+		public InArgument<Object> DefaultValue
+		{
+			// Plain accessor over the backing field. There is no validation, so null leaves the
+			// argument unbound.
+			get
+			{
+				return ____DefaultValue;
+			}
+			set
+			{
+				____DefaultValue = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<System.String> Caption
+		{
+			get
+			{
+				return ____Caption;
+			}
+			set
+			{
+				____Caption = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<System.String> Name
+		{
+			get
+			{
+				return ____Name;
+			}
+			set
+			{
+				____Name = value;
+			}
+		}
+		/// <summary>
+		/// Passed by reference, so additions made by this activity appear in the caller's
+		/// dictionary afterwards.
+		/// </summary>
+		[Category("Input/Output")]
+		public InOutArgument<Dictionary<System.String, Object>> FormPayload
+		{
+			get
+			{
+				return ____FormPayload;
+			}
+			set
+			{
+				____FormPayload = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> LayoutBinding
+		{
+			get
+			{
+				return ____LayoutBinding;
+			}
+			set
+			{
+				____LayoutBinding = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Int32> MinLength
+		{
+			get
+			{
+				return ____MinLength;
+			}
+			set
+			{
+				____MinLength = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Int32> MaxLength
+		{
+			get
+			{
+				return ____MaxLength;
+			}
+			set
+			{
+				____MaxLength = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsReadOnly
+		{
+			get
+			{
+				return ____IsReadOnly;
+			}
+			set
+			{
+				____IsReadOnly = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsRequired
+		{
+			get
+			{
+				return ____IsRequired;
+			}
+			set
+			{
+				____IsRequired = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsHidden
+		{
+			get
+			{
+				return ____IsHidden;
+			}
+			set
+			{
+				____IsHidden = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Description
+		{
+			get
+			{
+				return ____Description;
+			}
+			set
+			{
+				____Description = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Pattern
+		{
+			get
+			{
+				return ____Pattern;
+			}
+			set
+			{
+				____Pattern = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Int32> Rows
+		{
+			get
+			{
+				return ____Rows;
+			}
+			set
+			{
+				____Rows = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Helper
+		{
+			get
+			{
+				return ____Helper;
+			}
+			set
+			{
+				____Helper = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> fieldClass
+		{
+			get
+			{
+				return ____fieldClass;
+			}
+			set
+			{
+				____fieldClass = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String[]> helpers
+		{
+			get
+			{
+				return ____helpers;
+			}
+			set
+			{
+				____helpers = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> helpersPosition
+		{
+			get
+			{
+				return ____helpersPosition;
+			}
+			set
+			{
+				____helpersPosition = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> id
+		{
+			get
+			{
+				return ____id;
+			}
+			set
+			{
+				____id = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Format
+		{
+			get
+			{
+				return ____Format;
+			}
+			set
+			{
+				____Format = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,305 @@
+using System;
+using System.Activities;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Dynamic;
+using UiPath.Core;
+using UiPath.Core.Activities.Storage;
+using UiPath.Orchestrator.Client.Models;
+using UiPath.Orchestrator.Client.Models.Internal;
+using UiPath.Robot.Activities.Api;
+using UiPath.Robot.Services;
+using UiPath.Testing;
+using UiPath.Testing.Activities.Storage;
+using UiPath.Testing.Activities.Storage.Enums;
+using UiPath.Testing.Activities.Storage.Search;
+using UiPath.Testing.Activities.TestData;
+using UiPath.Testing.Activities.TestDataQueues.Models;
+using UiPath.Testing.Activities.TestMetadata;
+using UiPath.Testing.Enums;
+using UiPath.UIAutomationNext;
+using UiPath.UIAutomationNext.Activities;
+using UiPath.UIAutomationNext.API.Contracts;
+using UiPath.UIAutomationNext.API.Models;
+using UiPath.UIAutomationNext.Enums;
+using System.Windows.Markup;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+
+namespace AlpacaUiPathFormBuilderLib
+{
+	/// <summary>
+	/// Designer-facing activity for a web-address text field. Its body is the XAML loaded in the
+	/// constructor, and the properties are what that XAML binds to.
+	/// </summary>
+	[DisplayName("ctrlTextFieldURL")]
+	[Category("Alpaca UiPath Form Builder Library")]
+	public class ctrlTextFieldURL : System.Activities.Activity
+	{
+		// Fields
+		private InArgument<Object> ____DefaultValue;
+		private InArgument<System.String> ____Caption;
+		private InArgument<System.String> ____Name;
+		/// <summary>
+		/// Read and written back. Every field activity in a form must bind the same variable for
+		/// the payload to accumulate.
+		/// </summary>
+		private InOutArgument<Dictionary<System.String, Object>> ____FormPayload;
+		private InArgument<String> ____LayoutBinding;
+		/// <summary>
+		/// Unbound Int32 arguments evaluate to 0. MinLength above MaxLength is not rejected here.
+		/// </summary>
+		private InArgument<Int32> ____MinLength;
+		private InArgument<Int32> ____MaxLength;
+		private InArgument<Boolean> ____IsReadOnly;
+		private InArgument<Boolean> ____IsRequired;
+		private InArgument<Boolean> ____IsHidden;
+		private InArgument<String> ____Description;
+		/// <summary>
+		/// Supplied text is forwarded unchanged, with no check that it is a usable pattern.
+		/// </summary>
+		private InArgument<String> ____Pattern;
+		private InArgument<String> ____Helper;
+		private InArgument<String> ____fieldClass;
+		private InArgument<String[]> ____helpers;
+		private InArgument<String> ____helpersPosition;
+		private InArgument<String> ____id;
+		private InArgument<String> ____Format;
+		/// <summary>
+		/// Names the embedded XAML resource. It must track the namespace and file name exactly.
+		/// </summary>
+		private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlTextFieldURL_original.xaml";
+
+		// Constructors
+		public ctrlTextFieldURL()
+		{
+			// Constructor
+			UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+		}
+
+		// Properties
+		[Category("Input")]
+		public InArgument<Object> DefaultValue
+		{
+			// Returns the argument object. Its value is only available through a running
+			// workflow's context.
+			get
+			{
+				return ____DefaultValue;
+			}
+			set
+			{
+				____DefaultValue = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<System.String> Caption
+		{
+			get
+			{
+				return ____Caption;
+			}
+			set
+			{
+				____Caption = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<System.String> Name
+		{
+			get
+			{
+				return ____Name;
+			}
+			set
+			{
+				____Name = value;
+			}
+		}
+		/// <summary>
+		/// The caller keeps ownership of the dictionary, and this activity mutates that same
+		/// instance.
+		/// </summary>
+		[Category("Input/Output")]
+		public InOutArgument<Dictionary<System.String, Object>> FormPayload
+		{
+			get
+			{
+				return ____FormPayload;
+			}
+			set
+			{
+				____FormPayload = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> LayoutBinding
+		{
+			get
+			{
+				return ____LayoutBinding;
+			}
+			set
+			{
+				____LayoutBinding = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Int32> MinLength
+		{
+			get
+			{
+				return ____MinLength;
+			}
+			set
+			{
+				____MinLength = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Int32> MaxLength
+		{
+			get
+			{
+				return ____MaxLength;
+			}
+			set
+			{
+				____MaxLength = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsReadOnly
+		{
+			get
+			{
+				return ____IsReadOnly;
+			}
+			set
+			{
+				____IsReadOnly = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsRequired
+		{
+			get
+			{
+				return ____IsRequired;
+			}
+			set
+			{
+				____IsRequired = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<Boolean> IsHidden
+		{
+			get
+			{
+				return ____IsHidden;
+			}
+			set
+			{
+				____IsHidden = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Description
+		{
+			get
+			{
+				return ____Description;
+			}
+			set
+			{
+				____Description = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Pattern
+		{
+			get
+			{
+				return ____Pattern;
+			}
+			set
+			{
+				____Pattern = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Helper
+		{
+			get
+			{
+				return ____Helper;
+			}
+			set
+			{
+				____Helper = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> fieldClass
+		{
+			get
+			{
+				return ____fieldClass;
+			}
+			set
+			{
+				____fieldClass = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String[]> helpers
+		{
+			get
+			{
+				return ____helpers;
+			}
+			set
+			{
+				____helpers = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> helpersPosition
+		{
+			get
+			{
+				return ____helpersPosition;
+			}
+			set
+			{
+				____helpersPosition = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> id
+		{
+			get
+			{
+				return ____id;
+			}
+			set
+			{
+				____id = value;
+			}
+		}
+		[Category("Input")]
+		public InArgument<String> Format
+		{
+			get
+			{
+				return ____Format;
+			}
+			set
+			{
+				____Format = value;
+			}
+		}
+	}
+}
