@@ -7,9 +7,7 @@ using System.Security.Policy;
 using System.Activities;
 using System.Security.AccessControl;
 using System.IO.Compression;
-using System.Activities.Presentation.Model;
 using System.ComponentModel;
-using System.Activities.Presentation.PropertyEditing;
 using System.Activities.XamlIntegration;
 using System.Xaml;
 

@@ -24,6 +24,12 @@ namespace AlpacaUiPathFormBuilderLib
         private InArgument<string> ____LayoutTemplate;
         private InArgument<string> ____SubmitButtonStyle;
         private InArgument<string> ____FormTitle;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.StartForm_original.xaml";
+
+        public StartForm()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Bind this to a variable and pass the same variable to each control activity so they all
