@@ -40,6 +40,12 @@ namespace AlpacaUiPathFormBuilderLib
         /// </summary>
         private InArgument<Dictionary<string, object>[]> ____FormPayloads;
         private InArgument<string> ____LogoHTML;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.RenderForm_original.xaml";
+
+        public RenderForm()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Workflows bind arguments by property name, so renaming any public property here breaks

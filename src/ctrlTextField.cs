@@ -9,6 +9,13 @@ namespace AlpacaUiPathFormBuilderLib
     [Category("Alpaca UiPath Form Builder Library")]
     public class ctrlTextField : System.Activities.Activity
     {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlTextField_original.xaml";
+
+        public ctrlTextField()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
+
         /// <summary>
         /// Plain text field activity. Its argument set matches the phone and postal code
         /// activities, so keep changes to shared names in step across all three.
