@@ -15,6 +15,12 @@ namespace AlpacaUiPathFormBuilderLib
     public class BuildFormVisually : System.Activities.Activity
     {
         private InOutArgument<string> ____sResult;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.BuildFormVisually_original.xaml";
+
+        public BuildFormVisually()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Declared InOut, so a caller can pass an existing string and read back the value the

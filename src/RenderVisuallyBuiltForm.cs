@@ -34,6 +34,12 @@ namespace AlpacaUiPathFormBuilderLib
         /// A string rather than a dictionary, unlike the FormPayload the control activities build.
         /// </summary>
         private InArgument<string> ____FormPayload;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.RenderVisuallyBuiltForm_original.xaml";
+
+        public RenderVisuallyBuiltForm()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Workflows bind arguments by property name, so renaming a property here breaks saved

@@ -47,6 +47,12 @@ namespace AlpacaUiPathFormBuilderLib
         private InArgument<int> ____Cols;
         private InArgument<int> ____WordLimit;
         private InArgument<string> ____Format;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlCKEditor_original.xaml";
+
+        public ctrlCKEditor()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Typed object, so the bound value's type is not checked here.

@@ -44,6 +44,12 @@ namespace AlpacaUiPathFormBuilderLib
         private InArgument<string> ____helpersPosition;
         private InArgument<string> ____id;
         private InArgument<string> ____Format;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlCheckBox_original.xaml";
+
+        public ctrlCheckBox()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         [Category("Input")]
         public InArgument<object> DefaultValue { get { return ____DefaultValue; } set { ____DefaultValue = value; } }

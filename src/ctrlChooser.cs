@@ -13,6 +13,13 @@ namespace AlpacaUiPathFormBuilderLib
     [Category("Alpaca UiPath Form Builder Library")]
     public class ctrlChooser : System.Activities.Activity
     {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlChooser_original.xaml";
+
+        public ctrlChooser()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
+
         [Category("Input")] public InArgument<object> DefaultValue { get; set; }
         [Category("Input")] public InArgument<string> Caption { get; set; }
         [Category("Input")] public InArgument<string> Name { get; set; }

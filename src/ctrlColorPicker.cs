@@ -43,6 +43,12 @@ namespace AlpacaUiPathFormBuilderLib
         private InArgument<string> ____helpersPosition;
         private InArgument<string> ____id;
         private InArgument<string> ____Format;
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlColorPicker_original.xaml";
+
+        public ctrlColorPicker()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
 
         /// <summary>
         /// Workflows bind arguments by property name, so renaming a public property breaks saved

@@ -14,6 +14,13 @@ namespace AlpacaUiPathFormBuilderLib
     [Category("Alpaca UiPath Form Builder Library")]
     public class ctrlSummernoteEditor : System.Activities.Activity
     {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlSummernoteEditor_original.xaml";
+
+        public ctrlSummernoteEditor()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
+
         /// <summary>
         /// Typed object so that any value can be passed as the default. Whatever is bound is handed
         /// on without a type check here.

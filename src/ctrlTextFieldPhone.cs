@@ -13,6 +13,13 @@ namespace AlpacaUiPathFormBuilderLib
     [Category("Alpaca UiPath Form Builder Library")]
     public class ctrlTextFieldPhone : System.Activities.Activity
     {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlTextFieldPhone_original.xaml";
+
+        public ctrlTextFieldPhone()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
+
         [Category("Input")] public InArgument<object> DefaultValue { get; set; }
         [Category("Input")] public InArgument<string> Caption { get; set; }
         [Category("Input")] public InArgument<string> Name { get; set; }

@@ -13,6 +13,13 @@ namespace AlpacaUiPathFormBuilderLib
     [Category("Alpaca UiPath Form Builder Library")]
     public class ctrlTextFieldZipCode : System.Activities.Activity
     {
+        private const string ___UiPathOriginalXamlFile___ = "AlpacaUiPathFormBuilderLib.ctrlTextFieldZipCode_original.xaml";
+
+        public ctrlTextFieldZipCode()
+        {
+            UiPath.ActivityCompiler.XamlActivityInitializer.Initialize(this);
+        }
+
         [Category("Input")] public InArgument<object> DefaultValue { get; set; }
         [Category("Input")] public InArgument<string> Caption { get; set; }
         [Category("Input")] public InArgument<string> Name { get; set; }
