@@ -7,17 +7,13 @@ namespace AlpacaUiPathFormBuilderLib.Tests
 {
     public class StartFormTests
     {
-        static JObject Start(StartForm start)
-        {
-            var payload = (Dictionary<string, object>)WorkflowInvoker.Invoke(start)["FormPayload"];
-            return (JObject)payload["FormPayload"];
-        }
-
         [Fact]
         public void StartFormBuildsTheAlpacaJsonOfAnEmptyForm()
         {
-            var form = Start(new StartForm { FormTitle = "Order", SubmitButtonText = "Send", SubmitButtonStyle = "btn-primary", LayoutTemplate = "<div id='left'></div>" });
+            var payload = (Dictionary<string, object>)WorkflowInvoker.Invoke(new StartForm { FormTitle = "Order", SubmitButtonText = "Send", SubmitButtonStyle = "btn-primary", LayoutTemplate = "<div id='left'></div>" })["FormPayload"];
+            var form = Forms.Json(payload);
 
+            Assert.Equal("Order", payload["FormTitle"]);
             Assert.Equal("Order", (string)form["schema"]["title"]);
             Assert.Equal("object", (string)form["schema"]["type"]);
             Assert.Empty((JObject)form["schema"]["properties"]);
@@ -31,7 +27,7 @@ namespace AlpacaUiPathFormBuilderLib.Tests
         [Fact]
         public void UnboundArgumentsLeaveOutTheirSettings()
         {
-            var form = Start(new StartForm());
+            var form = Forms.Json((Dictionary<string, object>)WorkflowInvoker.Invoke(new StartForm())["FormPayload"]);
 
             Assert.Null(form["schema"]["title"]);
             Assert.Equal("object", (string)form["schema"]["type"]);
