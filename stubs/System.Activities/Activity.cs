@@ -11,8 +11,6 @@ namespace System.Activities
     {
         Activity body;
 
-        public string DisplayName { get; set; }
-
         /// <summary>
         /// The body that runs in place of the activity. It sees only the activity's own arguments
         /// and the variables it declares.
