@@ -12,9 +12,10 @@ namespace AlpacaUiPathFormBuilderLib.Tests
             Forms.Add(order, new ctrlTextField { Name = "city", Caption = "City" });
             var page = Forms.Render(new RenderForm { LogoHTML = "<img src='logo.png'>", FooterHTML = "<p>Footer</p>" }, order, Forms.Start("Bill & pay"));
 
-            Assert.True(page.IndexOf("<img src='logo.png'>") < page.IndexOf("<h2>Order</h2>"));
-            Assert.True(page.IndexOf("<h2>Order</h2>") < page.IndexOf("<h2>Bill &amp; pay</h2>"));
-            Assert.True(page.IndexOf("<h2>Bill &amp; pay</h2>") < page.IndexOf("<p>Footer</p>"));
+            Assert.True(page.IndexOf("<img src='logo.png'>") < page.IndexOf("\"title\": \"Order\""));
+            Assert.True(page.IndexOf("\"title\": \"Order\"") < page.IndexOf("\"title\": \"Bill & pay\""));
+            Assert.True(page.IndexOf("\"title\": \"Bill & pay\"") < page.IndexOf("<p>Footer</p>"));
+            Assert.DoesNotContain("<h2>", page);
             Assert.Contains("$(\"#form0\").alpaca({", page);
             Assert.Contains("\"label\": \"City\"", page);
             Assert.Contains("\"click\": function() { this.refreshValidationState(true);", page);

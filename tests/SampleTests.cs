@@ -31,7 +31,8 @@ namespace AlpacaUiPathFormBuilderLib.Tests
         {
             var page = Run(sample);
 
-            Assert.Equal(forms, Regex.Matches(page, "<h2>").Count);
+            Assert.Equal(forms, Regex.Matches(page, "\\.alpaca\\(").Count);
+            Assert.DoesNotContain("<h2>", page);
             Assert.Equal(types, string.Join(" ", Regex.Matches(page, "\"type\": \"(\\w+)\",\\s+\"label\"").Cast<Match>().Select(m => m.Groups[1].Value)));
         }
 

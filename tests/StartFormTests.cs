@@ -13,7 +13,7 @@ namespace AlpacaUiPathFormBuilderLib.Tests
             var payload = (Dictionary<string, object>)WorkflowInvoker.Invoke(new StartForm { FormTitle = "Order", SubmitButtonText = "Send", SubmitButtonStyle = "btn-primary", LayoutTemplate = "<div id='left'></div>" })["FormPayload"];
             var form = Forms.Json(payload);
 
-            Assert.Equal("Order", payload["FormTitle"]);
+            Assert.Equal(new[] { "FormPayload" }, payload.Keys);
             Assert.Equal("Order", (string)form["schema"]["title"]);
             Assert.Equal("object", (string)form["schema"]["type"]);
             Assert.Empty((JObject)form["schema"]["properties"]);

@@ -7,7 +7,7 @@ namespace AlpacaUiPathFormBuilderLib.Tests
 {
     public class VisualFormTests
     {
-        internal const string Built = "{\"schema\":{\"type\":\"object\",\"properties\":{\"city\":{\"type\":\"string\",\"required\":true},\"size\":{\"type\":\"string\"}}},"
+        internal const string Built = "{\"schema\":{\"type\":\"object\",\"properties\":{\"city\":{\"type\":\"string\",\"required\":true},\"size\":{\"type\":\"string\",\"enum\":[\"s\",\"m\",\"l\"]}}},"
             + "\"options\":{\"fields\":{\"city\":{\"type\":\"text\",\"label\":\"City\"},\"size\":{\"type\":\"select\",\"label\":\"Size\"}}}}";
 
         /// <summary>
@@ -45,6 +45,7 @@ namespace AlpacaUiPathFormBuilderLib.Tests
 
             Assert.Contains("\"label\": \"City\"", page);
             Assert.Contains("\"type\": \"select\"", page);
+            Assert.Matches("\"enum\": \\[\\s+\"s\",\\s+\"m\",\\s+\"l\"\\s+\\]", page);
             Assert.Contains("\"submit\": {", page);
             Assert.Contains("\"click\": function() {", page);
             Assert.Contains("<script src='select.js'></script>", page);
