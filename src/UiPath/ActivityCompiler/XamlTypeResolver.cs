@@ -30,8 +30,7 @@ namespace UiPath.ActivityCompiler
 			if (typeArguments != null)
 				unresolvedName = name + "`" + typeArguments.Length;
 
-			var runtimeType = TryGetXamlType(xamlNamespace, unresolvedName, typeArguments);
-			return runtimeType;
+			return TryGetXamlType(xamlNamespace, unresolvedName, typeArguments);
 		}
 
 		XamlType TryGetXamlType(string xamlNamespace, string unresolvedName, XamlType[] typeArguments)
@@ -47,14 +46,14 @@ namespace UiPath.ActivityCompiler
 					// part and the assembly part, and anything shorter yields null.
 					if (xmlnsParams.Count() < 2)
 						return null;
-					var clrNsposParams = xmlnsParams[0].Split(':');
-					var versionParams = xmlnsParams[1].Split('=');
-					if (versionParams.Count() < 2 || clrNsposParams.Count() < 2)
+					var clrNamespaceParams = xmlnsParams[0].Split(':');
+					var assemblyParams = xmlnsParams[1].Split('=');
+					if (assemblyParams.Count() < 2 || clrNamespaceParams.Count() < 2)
 						return null;
-					var namespaceName = clrNsposParams[1];
+					var namespaceName = clrNamespaceParams[1];
 					// Assembly.Load may throw for a name that cannot be found; the catch turns any
 					// failure into null.
-					var typeInfo = Assembly.Load(versionParams[1]).DefinedTypes
+					var typeInfo = Assembly.Load(assemblyParams[1]).DefinedTypes
 								.FirstOrDefault(s => s.Name == unresolvedName && s.Namespace == namespaceName);
 					if (typeInfo != null)
 					{
@@ -80,8 +79,7 @@ namespace UiPath.ActivityCompiler
 			// is returned.
 			if (actualTypes.Any(t => t == null))
 				return null;
-			type = type.MakeGenericType(actualTypes);
-			return type;
+			return type.MakeGenericType(actualTypes);
 		}
 	}
 }
